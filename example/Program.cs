@@ -24,6 +24,7 @@ namespace GameTables
 			Type type = typeof (MonsterEntity).Assembly.GetType ("GameTables." + args[1], true);
 			MemberInfo[] columns = type.GetMembers ()
 				.Where (m => (m is FieldInfo || m is PropertyInfo) && m.Name != "OID" && !TypeOf (m).IsArray).ToArray ();
+			PropertyInfo oid = type.GetProperty ("OID");
 			object row = Activator.CreateInstance (type);
 			foreach (string pair in args.Skip (2))
 			{
@@ -51,14 +52,14 @@ namespace GameTables
 					{
 						object entity = Activator.CreateInstance (type);
 						// the first column comes back named rowid, so it is read by position
-						type.GetProperty ("OID").SetValue (entity, reader.GetInt32 (0));
+						oid.SetValue (entity, reader.GetInt32 (0));
 						foreach (MemberInfo member in columns)
 						{
 							object value = reader[member.Name];
 							if (value != DBNull.Value)
 								SetValue (member, entity, Convert.ChangeType (value, TypeOf (member), CultureInfo.InvariantCulture));
 						}
-						Console.WriteLine (type.GetProperty ("OID").GetValue (entity) + " " + string.Join (" ", columns.Select (m => m.Name + "=" + Text (GetValue (m, entity)))));
+						Console.WriteLine (oid.GetValue (entity) + " " + string.Join (" ", columns.Select (m => m.Name + "=" + Text (GetValue (m, entity)))));
 					}
 				}
 			}
